@@ -1,0 +1,571 @@
+namespace ScInterop {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using ADODBInterop = ADODB;
+    using ScInterop;
+
+    [StructLayout(LayoutKind.Sequential, Pack = 4), Guid("3A018973-6F3E-4250-9B2E-096B1AA6E551")]
+    public struct BasicEquivalent
+    {
+
+        public int equivalentID;
+
+        public int valueType;
+
+        public int functionalType;
+
+        public int functionalTypePair;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string pairValueCaption;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string description;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 4), Guid("2F42CEFE-4C23-4775-B57D-39AEC6CA2345")]
+    public struct BasicFieldIop
+    {
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string code;
+
+        public int type;
+
+        public int functionalType;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string description;
+
+        public int maxLen;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string defaultParsingRule;
+
+        public short isMandatory;
+
+        public short isUDF;
+
+        public short isCustomizable;
+
+        public short isHidden;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string dbFieldName;
+
+        public int lineNumber;
+
+        public short varLength;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string terminator;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string positionBase;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 4), Guid("5A49E94A-3787-412F-B2AF-334BCC813997")]
+    public struct BasicProperty
+    {
+
+        public int ID;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string defaultValue;
+
+        public short isCustomizable;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string title;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string description;
+
+        public Array possibleValues;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 4), Guid("59A034D9-ABCE-4E78-BD2F-92D8021E7ACF")]
+    public struct BasicRule
+    {
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string ruleID;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string description;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string parsingRule;
+
+        public short isSingle;
+
+        public int ruleType;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string ruleCaption;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string contextCaption;
+
+        public short hideContent;
+    }
+
+    [Guid("BE9FCE41-C6C4-4B4B-9BA5-351005AFD5ED")]
+    public enum BusinessObjectsErrorCodes
+    {
+        cStrErrBusinessObjectsWrongType = 8750,
+        cStrErrBusinessObjectsWrongAction = 8751,
+        cStrErrBusinessObjectsNoObject = 8752,
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFind01Control01IIClass)), 
+        Guid("D01E3049-D07C-49C6-9ECE-12EF7A99A95F")]
+    public interface Bar02TbrFind01Control01II : _Bar02TbrFind01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFind01Handler01IIClass)), 
+        Guid("43C81F3F-A6AB-4C82-A815-73FB65B6F1F8")]
+    public interface Bar02TbrFind01Handler01II : _Bar02TbrFind01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrMessage01Control01IIClass)), 
+        Guid("FBB625E2-BE5C-4DB8-BE37-7E1E352EC9C1")]
+    public interface Bar02TbrMessage01Control01II : _Bar02TbrMessage01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrMessage01Handler01IIClass)), 
+        Guid("6095AAE1-439D-4664-8BE4-3690B5E7E956")]
+    public interface Bar02TbrMessage01Handler01II : _Bar02TbrMessage01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrOlap01Control01IIClass)), 
+        Guid("80519CE4-A7D0-4780-A44D-078D6DC25F72")]
+    public interface Bar02TbrOlap01Control01II : _Bar02TbrOlap01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrOlap01Handler01IIClass)), 
+        Guid("7BB243A6-EAA7-43A7-B3B8-7115D0CB71DF")]
+    public interface Bar02TbrOlap01Handler01II : _Bar02TbrOlap01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrPage01Control01IIClass)), 
+        Guid("8D6C0A92-2A96-4AE8-8021-477B31AE18A3")]
+    public interface Bar02TbrPage01Control01II : _Bar02TbrPage01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrPage01Handler01IIClass)), 
+        Guid("1F23F49B-E534-43A3-A23D-62306383F59B")]
+    public interface Bar02TbrPage01Handler01II : _Bar02TbrPage01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrSearch01Control01IIClass)), 
+        Guid("9EE19BDB-C0FD-4527-A00A-C0E3E8DF0B03")]
+    public interface Bar02TbrSearch01Control01II : _Bar02TbrSearch01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrSearch01Handler01IIClass)), 
+        Guid("4E5CAA56-C4E0-47B8-A26F-861865A982F0")]
+    public interface Bar02TbrSearch01Handler01II : _Bar02TbrSearch01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrZoom01Control01IIClass)), 
+        Guid("8B12101A-9CD3-4178-A6C0-C71C7053BF64")]
+    public interface Bar02TbrZoom01Control01II : _Bar02TbrZoom01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrZoom01Handler01IIClass)), 
+        Guid("2F01B11F-31DD-429A-8103-3541A09DD70E")]
+    public interface Bar02TbrZoom01Handler01II : _Bar02TbrZoom01Handler01II
+    {
+    }
+
+    [ComImport, Guid("59519FEB-54F6-4B06-B933-F4D1FF21FE22"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrFind01Control01IIClass : _Bar02TbrFind01Control01II, Bar02TbrFind01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ComImport, Guid("ED014EB7-0DF7-41D6-8398-4822027D6C4D"), ClassInterface(ClassInterfaceType.None), 
+        TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class Bar02TbrFind01Handler01IIClass : _Bar02TbrFind01Handler01II, Bar02TbrFind01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FindPreviousClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809350)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FindNextClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FindAllClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809352)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ReplacePreviousClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809353)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ReplaceNextClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809354)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ReplaceAllClickHandler();
+    }
+
+
+    [ComImport, Guid("9BB36F1E-3D3F-4C69-B375-1C619209491A"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrMessage01Control01IIClass : _Bar02TbrMessage01Control01II, Bar02TbrMessage01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ComImport, Guid("9C431726-7400-4354-B35E-1C986ADCD9EF"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrMessage01Handler01IIClass : _Bar02TbrMessage01Handler01II, Bar02TbrMessage01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+    }
+
+
+    [ComImport, Guid("48704CB8-B9F0-4FEB-B24D-ADB3C4DC3375"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrOlap01Control01IIClass : _Bar02TbrOlap01Control01II, Bar02TbrOlap01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ComImport, Guid("B90FF557-6F8D-479A-B80F-6F7F72406EE7"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrOlap01Handler01IIClass : _Bar02TbrOlap01Handler01II, Bar02TbrOlap01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutApplyClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809350)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutAddClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutDeleteClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809352)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutModifyClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809353)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutSaveClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809354)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutMeasureClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809355)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LayoutFactClickHandler();
+    }
+
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E4BD06BE-A99E-405D-91DE-1CDB1067234F")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrPage01Control01IIClass : _Bar02TbrPage01Control01II, Bar02TbrPage01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), 
+        Guid("45B8128D-CC24-4E8D-B50E-759BF8D60B57")]
+    public class Bar02TbrPage01Handler01IIClass : _Bar02TbrPage01Handler01II, Bar02TbrPage01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object PageApplyClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809350)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object PagePreviousClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object PageNextClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809352)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object PageFirstClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809353)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object PageLastClickHandler();
+    }
+
+
+    [ComImport, Guid("8AC95CED-197B-4745-A46D-66EBD11562F0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Bar02TbrSearch01Control01IIClass : _Bar02TbrSearch01Control01II, Bar02TbrSearch01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), 
+        Guid("74573603-44C0-4952-8EE8-5C26B8AACFD6")]
+    public class Bar02TbrSearch01Handler01IIClass : _Bar02TbrSearch01Handler01II, Bar02TbrSearch01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object SearchAddClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809350)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object SearchSwitchClickHandler();
+    }
+
+
+    [ClassInterface(ClassInterfaceType.None), Guid("50D3481F-9DBE-43A5-A88E-200313AEFE64"), 
+        ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class Bar02TbrZoom01Control01IIClass : _Bar02TbrZoom01Control01II, Bar02TbrZoom01Control01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ViewControlRefresh();
+    }
+
+
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("3E924E63-F9E2-48FE-ABC7-2DF23A4E74F9"), 
+        TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class Bar02TbrZoom01Handler01IIClass : _Bar02TbrZoom01Handler01II, Bar02TbrZoom01Handler01II
+    {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809344)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdBeg([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object FunctionByIdEnd([In] int FunctionId);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809346)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarDummy01ClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809347)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarShowSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809348)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ToolbarFloatSwitchClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809349)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ZoomApplyClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809350)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ZoomMinusClickHandler();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809351)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ZoomPlusClickHandler();
+    }
+}
