@@ -119,6 +119,72 @@ namespace ScInterop {
         cStrErrBusinessObjectsNoObject = 8752,
     }
 
+    [ComImport, CoClass(typeof(Bar02ClientIIClass)), 
+        Guid("4A874292-C1C8-4ADB-BD87-BE26C80F01FA")]
+    public interface Bar02ClientII : _Bar02ClientII
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrAction01Control01IIClass)), 
+        Guid("01F37025-2526-4BAE-885F-6F2873831D02")]
+    public interface Bar02TbrAction01Control01II : _Bar02TbrAction01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrAction01Handler01IIClass)), 
+        Guid("F0C6D7E9-E357-466C-8A64-6241814B0B65")]
+    public interface Bar02TbrAction01Handler01II : _Bar02TbrAction01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrButton01Control01IIClass)), 
+        Guid("2E40D000-ED87-4F57-9EA8-CB62C305F661")]
+    public interface Bar02TbrButton01Control01II : _Bar02TbrButton01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrButton01Handler01IIClass)), 
+        Guid("8400BF0F-CB36-491E-8230-66C125658C20")]
+    public interface Bar02TbrButton01Handler01II : _Bar02TbrButton01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrCulture01Control01IIClass)), 
+        Guid("EA4F1F08-44AB-4AD5-9336-B5B884281240")]
+    public interface Bar02TbrCulture01Control01II : _Bar02TbrCulture01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrCulture01Handler01IIClass)), 
+        Guid("C0CD943C-4EA3-47AD-B5C8-021DD33B0C73")]
+    public interface Bar02TbrCulture01Handler01II : _Bar02TbrCulture01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFact01Control01IIClass)), 
+        Guid("F069D6A1-2AF3-4CDD-8D38-7BEAEA4D60B5")]
+    public interface Bar02TbrFact01Control01II : _Bar02TbrFact01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFact01Handler01IIClass)), 
+        Guid("7472AEDD-C16D-46E8-B334-FF6DEEC05F0A")]
+    public interface Bar02TbrFact01Handler01II : _Bar02TbrFact01Handler01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFilter01Control01IIClass)), 
+        Guid("D19A00C2-E754-457D-8760-1FC19541BBB5")]
+    public interface Bar02TbrFilter01Control01II : _Bar02TbrFilter01Control01II
+    {
+    }
+
+    [ComImport, CoClass(typeof(Bar02TbrFilter01Handler01IIClass)), 
+        Guid("7BBB892F-B8ED-4EC5-A952-EA634E24A686")]
+    public interface Bar02TbrFilter01Handler01II : _Bar02TbrFilter01Handler01II
+    {
+    }
+
     [ComImport, CoClass(typeof(Bar02TbrFind01Control01IIClass)), 
         Guid("D01E3049-D07C-49C6-9ECE-12EF7A99A95F")]
     public interface Bar02TbrFind01Control01II : _Bar02TbrFind01Control01II

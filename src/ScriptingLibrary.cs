@@ -4,6 +4,12 @@ namespace ScInterop
     using System.Runtime.InteropServices;
     using ADODB;
 
+    [ComImport, CoClass(typeof(WindowStarterIIClass)), 
+        Guid("4829011F-8362-456B-90EB-B9FEB3AFEC57")]
+    public interface WindowStarterII : _WindowStarterII
+    {
+    }
+
     /// <summary>
     /// The runtime creates this class through COM using the GUID, so the GUID must match the
     /// registered coclass. ClassInterfaceType.None means no class interface is generated, so
@@ -449,5 +455,52 @@ namespace ScInterop
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
+    }
+
+    [ComImport, Guid("4829011F-8362-456B-90EB-B9FEB3AFEC57"), TypeLibType((short) 0x10d0)]
+    public interface _WindowStarterII
+    {
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowCreate([In] bool yes);
+        [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowShow([In] bool yes);
+        [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowProperty([In] bool yes);
+        [DispId(0x60030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object WindowPlacementDeserialize([In] bool yes);
+        [DispId(0x6003000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringSupport([In] bool yes);
+        [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringDeserialize([In] bool yes);
+        [DispId(0x6003000c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringInstance([In] bool yes);
+        [DispId(0x6003000d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object BaringLink([In] bool yes);
+        [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingSupport([In] bool yes);
+        [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingDeserialize([In] bool yes);
+        [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingInstance([In] bool yes);
+        [DispId(0x60030011), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DockingLink([In] bool yes);
+        [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ParentChild([In] bool yes);
+        [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ChildParent([In] bool yes);
     }
 }
