@@ -303,7 +303,7 @@ namespace ScInterop
     }
 
     /// <summary>
-    /// The filter handler has the longest member list. Its six filter members run from 0x60030005
+    /// The filter handler's six filter members run from 0x60030005
     /// to 0x6003000a, so the last id is 5 + 6 - 1 = 10, which is 0x0a.
     /// </summary>
     [TypeLibType((short) 2), ClassInterface((short) 0), ComImport, Guid("F2A4916D-C00E-49DB-A84E-E2735E653C4C")]

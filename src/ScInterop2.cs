@@ -186,73 +186,73 @@ namespace ScInterop {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrFind01Control01IIClass)), 
-        Guid("D01E3049-D07C-49C6-9ECE-12EF7A99A95F")]
+        Guid("17E608DE-ECB0-4DE0-846A-001C02D7C1DB")]
     public interface Bar02TbrFind01Control01II : _Bar02TbrFind01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrFind01Handler01IIClass)), 
-        Guid("43C81F3F-A6AB-4C82-A815-73FB65B6F1F8")]
+        Guid("9EF62D9D-E68A-41F8-9B50-8A70ADC63051")]
     public interface Bar02TbrFind01Handler01II : _Bar02TbrFind01Handler01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrMessage01Control01IIClass)), 
-        Guid("FBB625E2-BE5C-4DB8-BE37-7E1E352EC9C1")]
+        Guid("267D0263-D9FA-43F6-B8B2-36708E74FAEF")]
     public interface Bar02TbrMessage01Control01II : _Bar02TbrMessage01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrMessage01Handler01IIClass)), 
-        Guid("6095AAE1-439D-4664-8BE4-3690B5E7E956")]
+        Guid("3DCB2A71-0FB7-43B0-B388-425312CBA83E")]
     public interface Bar02TbrMessage01Handler01II : _Bar02TbrMessage01Handler01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrOlap01Control01IIClass)), 
-        Guid("80519CE4-A7D0-4780-A44D-078D6DC25F72")]
+        Guid("0C23BA1B-06A8-4795-9613-CFE0FF642A80")]
     public interface Bar02TbrOlap01Control01II : _Bar02TbrOlap01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrOlap01Handler01IIClass)), 
-        Guid("7BB243A6-EAA7-43A7-B3B8-7115D0CB71DF")]
+        Guid("D03E8B1E-2AF1-4219-BD59-E2FF0C619A81")]
     public interface Bar02TbrOlap01Handler01II : _Bar02TbrOlap01Handler01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrPage01Control01IIClass)), 
-        Guid("8D6C0A92-2A96-4AE8-8021-477B31AE18A3")]
+        Guid("BC28EE74-59D9-4FAE-AF67-35949782C46D")]
     public interface Bar02TbrPage01Control01II : _Bar02TbrPage01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrPage01Handler01IIClass)), 
-        Guid("1F23F49B-E534-43A3-A23D-62306383F59B")]
+        Guid("85E72633-B261-40A9-96FA-38CD7D68BC40")]
     public interface Bar02TbrPage01Handler01II : _Bar02TbrPage01Handler01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrSearch01Control01IIClass)), 
-        Guid("9EE19BDB-C0FD-4527-A00A-C0E3E8DF0B03")]
+        Guid("05DD9C45-0538-461B-BBE8-6E2985B0F73F")]
     public interface Bar02TbrSearch01Control01II : _Bar02TbrSearch01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrSearch01Handler01IIClass)), 
-        Guid("4E5CAA56-C4E0-47B8-A26F-861865A982F0")]
+        Guid("92EC10E4-6DAA-42F2-8D1D-E904138C6214")]
     public interface Bar02TbrSearch01Handler01II : _Bar02TbrSearch01Handler01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrZoom01Control01IIClass)), 
-        Guid("8B12101A-9CD3-4178-A6C0-C71C7053BF64")]
+        Guid("C4C90007-88F5-490C-8780-0804BF3E2869")]
     public interface Bar02TbrZoom01Control01II : _Bar02TbrZoom01Control01II
     {
     }
 
     [ComImport, CoClass(typeof(Bar02TbrZoom01Handler01IIClass)), 
-        Guid("2F01B11F-31DD-429A-8103-3541A09DD70E")]
+        Guid("8F7C573E-A95D-4FF7-B3B2-051DDB8E8696")]
     public interface Bar02TbrZoom01Handler01II : _Bar02TbrZoom01Handler01II
     {
     }

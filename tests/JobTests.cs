@@ -39,6 +39,22 @@ namespace ScInterop.Tests
             {
                 Assert.Equal("ViewControlRefresh()", refresh());
             }
+
+            // A COM object that the server made reaches each view through its coclass interface too.
+            object made = new WindowStarterII();
+            Func<object>[] casts =
+            {
+                ((Bar02TbrAction01Control01II) made).ViewControlRefresh, ((Bar02TbrButton01Control01II) made).ViewControlRefresh,
+                ((Bar02TbrCulture01Control01II) made).ViewControlRefresh, ((Bar02TbrFact01Control01II) made).ViewControlRefresh,
+                ((Bar02TbrFilter01Control01II) made).ViewControlRefresh, ((Bar02TbrFind01Control01II) made).ViewControlRefresh,
+                ((Bar02TbrMessage01Control01II) made).ViewControlRefresh, ((Bar02TbrOlap01Control01II) made).ViewControlRefresh,
+                ((Bar02TbrPage01Control01II) made).ViewControlRefresh, ((Bar02TbrSearch01Control01II) made).ViewControlRefresh,
+                ((Bar02TbrZoom01Control01II) made).ViewControlRefresh,
+            };
+            foreach (Func<object> refresh in casts)
+            {
+                Assert.Equal("ViewControlRefresh()", refresh());
+            }
         }
 
         [Fact]
@@ -64,6 +80,22 @@ namespace ScInterop.Tests
             foreach (Func<int, object> function in functions)
             {
                 Assert.Equal("FunctionByIdBeg(7)", function(7));
+            }
+
+            // A COM object that the server made reaches each handler through its coclass interface too.
+            object made = new WindowStarterII();
+            Func<int, object>[] casts =
+            {
+                ((Bar02TbrAction01Handler01II) made).FunctionByIdEnd, ((Bar02TbrButton01Handler01II) made).FunctionByIdEnd,
+                ((Bar02TbrCulture01Handler01II) made).FunctionByIdEnd, ((Bar02TbrFact01Handler01II) made).FunctionByIdEnd,
+                ((Bar02TbrFilter01Handler01II) made).FunctionByIdEnd, ((Bar02TbrFind01Handler01II) made).FunctionByIdEnd,
+                ((Bar02TbrMessage01Handler01II) made).FunctionByIdEnd, ((Bar02TbrOlap01Handler01II) made).FunctionByIdEnd,
+                ((Bar02TbrPage01Handler01II) made).FunctionByIdEnd, ((Bar02TbrSearch01Handler01II) made).FunctionByIdEnd,
+                ((Bar02TbrZoom01Handler01II) made).FunctionByIdEnd,
+            };
+            foreach (Func<int, object> function in casts)
+            {
+                Assert.Equal("FunctionByIdEnd(7)", function(7));
             }
             Assert.Equal("FunctionByIdEnd(7)", message.FunctionByIdEnd(7));
             Assert.Equal("ToolbarDummy01ClickHandler()", action.ToolbarDummy01ClickHandler());
