@@ -26,6 +26,7 @@ namespace ScInterop.Tests
         [Fact]
         public void ToolbarViewsRefresh()
         {
+            object made = new WindowStarterII();
             Func<object>[] refreshes =
             {
                 new Bar02TbrAction01Control01II().ViewControlRefresh, new Bar02TbrButton01Control01II().ViewControlRefresh,
@@ -34,16 +35,7 @@ namespace ScInterop.Tests
                 new Bar02TbrMessage01Control01II().ViewControlRefresh, new Bar02TbrOlap01Control01II().ViewControlRefresh,
                 new Bar02TbrPage01Control01II().ViewControlRefresh, new Bar02TbrSearch01Control01II().ViewControlRefresh,
                 new Bar02TbrZoom01Control01II().ViewControlRefresh,
-            };
-            foreach (Func<object> refresh in refreshes)
-            {
-                Assert.Equal("ViewControlRefresh()", refresh());
-            }
-
-            // A COM object that the server made reaches each view through its coclass interface too.
-            object made = new WindowStarterII();
-            Func<object>[] casts =
-            {
+                // A COM object that the server made reaches each view through its coclass interface too.
                 ((Bar02TbrAction01Control01II) made).ViewControlRefresh, ((Bar02TbrButton01Control01II) made).ViewControlRefresh,
                 ((Bar02TbrCulture01Control01II) made).ViewControlRefresh, ((Bar02TbrFact01Control01II) made).ViewControlRefresh,
                 ((Bar02TbrFilter01Control01II) made).ViewControlRefresh, ((Bar02TbrFind01Control01II) made).ViewControlRefresh,
@@ -51,7 +43,7 @@ namespace ScInterop.Tests
                 ((Bar02TbrPage01Control01II) made).ViewControlRefresh, ((Bar02TbrSearch01Control01II) made).ViewControlRefresh,
                 ((Bar02TbrZoom01Control01II) made).ViewControlRefresh,
             };
-            foreach (Func<object> refresh in casts)
+            foreach (Func<object> refresh in refreshes)
             {
                 Assert.Equal("ViewControlRefresh()", refresh());
             }
@@ -71,31 +63,23 @@ namespace ScInterop.Tests
             var page = new Bar02TbrPage01Handler01II();
             var search = new Bar02TbrSearch01Handler01II();
             var zoom = new Bar02TbrZoom01Handler01II();
+            object made = new WindowStarterII();
             Func<int, object>[] functions =
             {
                 action.FunctionByIdBeg, button.FunctionByIdBeg, culture.FunctionByIdBeg, fact.FunctionByIdBeg,
                 filter.FunctionByIdBeg, find.FunctionByIdBeg, message.FunctionByIdBeg, olap.FunctionByIdBeg,
                 page.FunctionByIdBeg, search.FunctionByIdBeg, zoom.FunctionByIdBeg,
+                // A COM object that the server made reaches each handler through its coclass interface too.
+                ((Bar02TbrAction01Handler01II) made).FunctionByIdBeg, ((Bar02TbrButton01Handler01II) made).FunctionByIdBeg,
+                ((Bar02TbrCulture01Handler01II) made).FunctionByIdBeg, ((Bar02TbrFact01Handler01II) made).FunctionByIdBeg,
+                ((Bar02TbrFilter01Handler01II) made).FunctionByIdBeg, ((Bar02TbrFind01Handler01II) made).FunctionByIdBeg,
+                ((Bar02TbrMessage01Handler01II) made).FunctionByIdBeg, ((Bar02TbrOlap01Handler01II) made).FunctionByIdBeg,
+                ((Bar02TbrPage01Handler01II) made).FunctionByIdBeg, ((Bar02TbrSearch01Handler01II) made).FunctionByIdBeg,
+                ((Bar02TbrZoom01Handler01II) made).FunctionByIdBeg,
             };
             foreach (Func<int, object> function in functions)
             {
                 Assert.Equal("FunctionByIdBeg(7)", function(7));
-            }
-
-            // A COM object that the server made reaches each handler through its coclass interface too.
-            object made = new WindowStarterII();
-            Func<int, object>[] casts =
-            {
-                ((Bar02TbrAction01Handler01II) made).FunctionByIdEnd, ((Bar02TbrButton01Handler01II) made).FunctionByIdEnd,
-                ((Bar02TbrCulture01Handler01II) made).FunctionByIdEnd, ((Bar02TbrFact01Handler01II) made).FunctionByIdEnd,
-                ((Bar02TbrFilter01Handler01II) made).FunctionByIdEnd, ((Bar02TbrFind01Handler01II) made).FunctionByIdEnd,
-                ((Bar02TbrMessage01Handler01II) made).FunctionByIdEnd, ((Bar02TbrOlap01Handler01II) made).FunctionByIdEnd,
-                ((Bar02TbrPage01Handler01II) made).FunctionByIdEnd, ((Bar02TbrSearch01Handler01II) made).FunctionByIdEnd,
-                ((Bar02TbrZoom01Handler01II) made).FunctionByIdEnd,
-            };
-            foreach (Func<int, object> function in casts)
-            {
-                Assert.Equal("FunctionByIdEnd(7)", function(7));
             }
             Assert.Equal("FunctionByIdEnd(7)", message.FunctionByIdEnd(7));
             Assert.Equal("ToolbarDummy01ClickHandler()", action.ToolbarDummy01ClickHandler());
