@@ -6,15 +6,15 @@ namespace ScInterop
     using System.Security.Permissions;
 
     /// <summary>
-    /// TypeLibType 2 is the FCanCreate flag, so the runtime lets managed code create this class
-    /// with new. ClassInterface 0 means no class interface is generated, so callers reach the
+    /// TypeLibType FCanCreate lets managed code create this class with new.
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach the
     /// object only through the interfaces it lists. ComImport with this Guid makes new create the
     /// registered COM coclass rather than a managed object, so the Guid must match the registered
     /// class.
     /// </summary>
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("29D2E19F-2DC4-4975-870A-33B113A5436F")]
-    [ClassInterface((short) 0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class Bar02ClientIIClass : _Bar02ClientII, Bar02ClientII
     {
@@ -96,7 +96,7 @@ namespace ScInterop
     /// This control wrapper and the other Control01 wrappers each expose only ViewControlRefresh at
     /// DispId 0x60030000. The class attributes have the same meaning as on the client class.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("F9E57098-D94C-4EF1-B590-DC04BA6341F7"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F9E57098-D94C-4EF1-B590-DC04BA6341F7"), ComImport]
     public class Bar02TbrAction01Control01IIClass : _Bar02TbrAction01Control01II, Bar02TbrAction01Control01II
     {
         /// <summary>
@@ -113,7 +113,7 @@ namespace ScInterop
     /// 0x60030004. Members specific to one toolbar start at 0x60030005. Adding or reordering a
     /// shared member would shift the ids of every handler.
     /// </summary>
-    [TypeLibType((short) 2), Guid("45F94F57-6D29-4509-B9B6-FAE9FCCE42BB"), ComImport, ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("45F94F57-6D29-4509-B9B6-FAE9FCCE42BB"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrAction01Handler01IIClass : _Bar02TbrAction01Handler01II, Bar02TbrAction01Handler01II
     {
         /// <summary>
@@ -147,7 +147,7 @@ namespace ScInterop
     /// Same shape as the action control. Only the Guid tells the two classes apart, so copying a
     /// wrapper without changing the Guid would create the wrong COM class.
     /// </summary>
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("A1C470B0-7468-46F7-8472-9E14C14BE413"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A1C470B0-7468-46F7-8472-9E14C14BE413"), ComImport]
     public class Bar02TbrButton01Control01IIClass : _Bar02TbrButton01Control01II, Bar02TbrButton01Control01II
     {
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -159,7 +159,7 @@ namespace ScInterop
     /// The button handler adds four dialog-button members, at DispIds 0x60030005 to 0x60030008,
     /// after the five shared ones.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface((short) 0), ComImport, Guid("42A8B86B-D160-48E2-845C-F09A3B285534")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("42A8B86B-D160-48E2-845C-F09A3B285534")]
     public class Bar02TbrButton01Handler01IIClass : _Bar02TbrButton01Handler01II, Bar02TbrButton01Handler01II
     {
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -199,7 +199,7 @@ namespace ScInterop
     /// Culture toolbar control. It has only the shared ViewControlRefresh member, at DispId
     /// 0x60030000.
     /// </summary>
-    [Guid("BD3661E0-4822-4DAC-8C47-3E8666A17062"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("BD3661E0-4822-4DAC-8C47-3E8666A17062"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrCulture01Control01IIClass : _Bar02TbrCulture01Control01II, Bar02TbrCulture01Control01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -211,7 +211,7 @@ namespace ScInterop
     /// The culture handler adds only one member beyond the shared five, so its ids end at
     /// 0x60030005.
     /// </summary>
-    [ClassInterface((short) 0), Guid("C73B145F-67DE-49BA-A572-7F01BE9F4CCD"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("C73B145F-67DE-49BA-A572-7F01BE9F4CCD"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class Bar02TbrCulture01Handler01IIClass : _Bar02TbrCulture01Handler01II, Bar02TbrCulture01Handler01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -241,7 +241,7 @@ namespace ScInterop
     /// <summary>
     /// Fact toolbar control. It has the same single-member shape as the other controls.
     /// </summary>
-    [Guid("FB88AE85-D19C-4D2E-B378-7CBA42DA9C34"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("FB88AE85-D19C-4D2E-B378-7CBA42DA9C34"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrFact01Control01IIClass : _Bar02TbrFact01Control01II, Bar02TbrFact01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -253,7 +253,7 @@ namespace ScInterop
     /// The fact handler adds five members, Add, Delete, Modify, View and Save, at DispIds
     /// 0x60030005 to 0x60030009.
     /// </summary>
-    [ComImport, Guid("F6347BB5-EFC3-4C99-A12F-B6C2C8BC0993"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("F6347BB5-EFC3-4C99-A12F-B6C2C8BC0993"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrFact01Handler01IIClass : _Bar02TbrFact01Handler01II, Bar02TbrFact01Handler01II
     {
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -294,7 +294,7 @@ namespace ScInterop
     /// <summary>
     /// Filter toolbar control. It has the same single-member shape as the other controls.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, ClassInterface((short) 0), Guid("6F760850-D724-4157-8728-3CA7F6EBE1E5")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("6F760850-D724-4157-8728-3CA7F6EBE1E5")]
     public class Bar02TbrFilter01Control01IIClass : _Bar02TbrFilter01Control01II, Bar02TbrFilter01Control01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -306,7 +306,7 @@ namespace ScInterop
     /// The filter handler's six filter members run from 0x60030005
     /// to 0x6003000a, so the last id is 5 + 6 - 1 = 10, which is 0x0a.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface((short) 0), ComImport, Guid("F2A4916D-C00E-49DB-A84E-E2735E653C4C")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("F2A4916D-C00E-49DB-A84E-E2735E653C4C")]
     public class Bar02TbrFilter01Handler01IIClass : _Bar02TbrFilter01Handler01II, Bar02TbrFilter01Handler01II
     {
         [return: MarshalAs(UnmanagedType.Struct)]
