@@ -4,8 +4,9 @@ namespace ScInterop.Tests
     using ScInterop.Stubs;
     using Xunit;
 
-    // One test a job of ../shared/JOBS.md, each run the way a caller does: new on a coclass interface,
-    // then a call, which reaches the stand-in COM server through the stand-in ole32.
+    // A test for each client, toolbar, window and dialog that the declarations drive, each run the way
+    // a caller does: new on a coclass interface, then a call, which reaches the stand-in COM server
+    // through the stand-in ole32.
     public class JobTests
     {
         static JobTests()
