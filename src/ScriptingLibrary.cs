@@ -41,10 +41,6 @@ namespace ScInterop
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object BaringDeserialize([In] bool yes);
-        /// <summary>
-        /// The attribute order differs from the neighbouring members, but the meaning is the same
-        /// because attributes are unordered.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000c)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object BaringInstance([In] bool yes);
@@ -349,8 +345,8 @@ namespace ScInterop
     {
         /// <summary>
         /// FunctionByIdBeg and FunctionByIdEnd share the FunctionId parameter. The Beg/End naming
-        /// suggests they bracket one operation with the same id, but the shown code does not
-        /// enforce that pairing.
+        /// suggests they bracket one operation with the same id, but nothing here enforces that
+        /// pairing.
         /// </summary>
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
