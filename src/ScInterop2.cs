@@ -3,7 +3,6 @@ namespace ScInterop {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using ADODBInterop = ADODB;
-    using ScInterop;
 
     [StructLayout(LayoutKind.Sequential, Pack = 4), Guid("3A018973-6F3E-4250-9B2E-096B1AA6E551")]
     public struct BasicEquivalent
